@@ -9,8 +9,8 @@ namespace DrateNia.PlayJoy
         private float _x;
         private float _y;
 
-        public float X { get => _x; private set => _x = value; }
-        public float Y { get => _y; private set => _y = value; }
+        public float X { get => _x; }
+        public float Y { get => _y; }
 
         public JoystickPosition(byte x, byte y)
         {
