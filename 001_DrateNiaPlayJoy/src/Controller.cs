@@ -107,6 +107,7 @@ namespace DrateNia.PlayJoy
                 LeftJoystick = default(JoystickPosition);
                 RightJoystick = default(JoystickPosition);
                 ButtonState = Buttons.None;
+                Analog = false;
             }
         }
     }
