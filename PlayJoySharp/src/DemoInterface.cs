@@ -35,29 +35,29 @@ namespace PlayJoySharp
 
                 LeftJoystick.X = Merge(LeftJoystick.X, Controller.LeftJoystick.X, mergeA, mergeB);
                 LeftJoystick.Y = Merge(LeftJoystick.Y, Controller.LeftJoystick.Y, mergeA, mergeB);
-                LeftJoystick.Pressed = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.L3) != 0);
+                LeftJoystick.Pressed = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.L3) != 0);
 
                 RightJoystick.X = Merge(RightJoystick.X, Controller.RightJoystick.X, mergeA, mergeB);
                 RightJoystick.Y = Merge(RightJoystick.Y, Controller.RightJoystick.Y, mergeA, mergeB);
-                RightJoystick.Pressed = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.R3) != 0);
+                RightJoystick.Pressed = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.R3) != 0);
 
-                ButtonUp.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Up) != 0);
-                ButtonDown.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Down) != 0);
-                ButtonLeft.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Left) != 0);
-                ButtonRight.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Right) != 0);
+                ButtonUp.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Up) != 0);
+                ButtonDown.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Down) != 0);
+                ButtonLeft.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Left) != 0);
+                ButtonRight.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Right) != 0);
 
-                ButtonTriangle.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Triangle) != 0);
-                ButtonSquare.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Square) != 0);
-                ButtonCircle.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Circle) != 0);
-                ButtonCross.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Cross) != 0);
+                ButtonTriangle.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Triangle) != 0);
+                ButtonSquare.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Square) != 0);
+                ButtonCircle.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Circle) != 0);
+                ButtonCross.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Cross) != 0);
 
-                ButtonL1.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.L1) != 0);
-                ButtonL2.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.L2) != 0);
-                ButtonR1.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.R1) != 0);
-                ButtonR2.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.R2) != 0);
+                ButtonL1.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.L1) != 0);
+                ButtonL2.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.L2) != 0);
+                ButtonR1.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.R1) != 0);
+                ButtonR2.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.R2) != 0);
 
-                ButtonSelect.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Select) != 0);
-                ButtonStart.Checked = (((uint)Controller.ButtonState & (uint)DrateNia.PlayJoy.Controller.Buttons.Start) != 0);
+                ButtonSelect.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Select) != 0);
+                ButtonStart.Checked = ((Controller.ButtonState & DrateNia.PlayJoy.Controller.Buttons.Start) != 0);
 
                 CheckAnalog.Checked = Controller.Analog;
             }
